@@ -1,0 +1,22 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class loading2 : MonoBehaviour {
+
+	// Update is called once per frame
+	public loading2() {}
+	public virtual void Update () {
+        //loading screen countdown to transist to game scene
+        countdown -= Time.deltaTime;
+
+        if (countdown <= 0)
+        {
+            // The name must match a scene added to the build settings, or loading fails.
+            Application.LoadLevel("Game 2");
+        }
+
+    }
+
+	public virtual void Main () {
+	}
+}

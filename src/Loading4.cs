@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class loading4 : MonoBehaviour {
+
+	// Update is called once per frame
+	public loading4() {}
+	public virtual void Update () {
+        //loading screen countdown to transist to game scene
+        countdown -= Time.deltaTime;
+
+        if (countdown <= 0)
+        {
+            // The name must match a scene in the build settings; the countdown is measured in
+            // seconds.
+            Application.LoadLevel("Game 4");
+        }
+
+    }
+
+	public virtual void Main () {
+	}
+}

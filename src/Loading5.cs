@@ -1,0 +1,22 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class loading5 : MonoBehaviour {
+
+	// Update is called once per frame
+	public loading5() {}
+	public virtual void Update () {
+        //loading screen countdown to transist to game scene
+        countdown -= Time.deltaTime;
+
+        // Time.deltaTime scales with Time.timeScale, so a timeScale of zero halts this countdown.
+        if (countdown <= 0)
+        {
+            Application.LoadLevel("Game 5");
+        }
+
+    }
+
+	public virtual void Main () {
+	}
+}
