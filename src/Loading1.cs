@@ -4,6 +4,9 @@ using UnityEngine;
 public partial class loading1 : MonoBehaviour {
 	public loading1() {}
 
+	// Seconds left before the game scene loads; a scene may set it.
+	public float countdown = 3f;
+
 	// Update is called once per frame
 	public virtual void Update () {
         //loading screen countdown to transist to game scene
