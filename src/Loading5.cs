@@ -3,12 +3,12 @@ using UnityEngine;
 [System.Serializable]
 public partial class loading5 : MonoBehaviour {
 
-	// Update is called once per frame
 	public loading5() {}
 
 	// Seconds left before the game scene loads; a scene may set it.
 	public float countdown = 3f;
 
+	// Update is called once per frame
 	public virtual void Update () {
         //loading screen countdown to transist to game scene
         countdown -= Time.deltaTime;
